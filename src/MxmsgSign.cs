@@ -32,7 +32,7 @@ namespace Cyvolor.Sign.Mxmsg
         /// </summary>
         public void Install()
         {
-            throw new NotImplementedException();
+            PluginDescriptor.Installed = true;
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Cyvolor.Sign.Mxmsg
         /// </summary>
         public void Uninstall()
         {
-            throw new NotImplementedException();
+            PluginDescriptor.Installed = false;
         }
         #endregion
 
